@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+
+namespace TouchSocket.WebApi.Swagger
+{
+    /// <summary>
+    /// A response of an operation.
+    /// </summary>
+    internal class OpenApiResponse
+    {
+        [JsonPropertyName("description")]
+        public string Description { get; set; }
+
+        [JsonPropertyName("content")]
+        public Dictionary<string, OpenApiContent> Content { get; set; }
+    }
+}
