@@ -8,7 +8,7 @@ namespace TouchSocket.WebApi.Swagger
     /// </summary>
     internal class OpenApiStringEnumConverter : JsonStringEnumConverter
     {
-        public OpenApiStringEnumConverter() : base(JsonNamingPolicy.CamelCase)
+        public OpenApiStringEnumConverter() : base(JsonNamingPolicy.CamelCase, allowIntegerValues: false)
         {
         }
     }

@@ -137,10 +137,12 @@ namespace Swagger.Tests
             Assert.Equal(new long[] { 0, 1, 2 }, root.Components.Schemas["Mode"].Enum);
         }
 
-        [Fact]
-        public void ReadingDataTypeOpenApiHasNoWordForFails()
+        [Theory]
+        [InlineData("\"file\"")]
+        [InlineData("1")]
+        public void ReadingDataTypeOpenApiHasNoWordForFails(string type)
         {
-            const string json = """{ "components": { "schemas": { "Upload": { "type": "file" } } } }""";
+            var json = $$"""{ "components": { "schemas": { "Upload": { "type": {{type}} } } } }""";
 
             var error = Assert.Throws<JsonException>(() => JsonSerializer.Deserialize(json, SwaggerJsonSerializerContext.Default.OpenApiRoot));
 
