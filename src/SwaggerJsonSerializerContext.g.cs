@@ -1355,7 +1355,7 @@ namespace TouchSocket.WebApi.Swagger
         private static readonly global::System.Text.Json.JsonEncodedText PropName_format = global::System.Text.Json.JsonEncodedText.Encode("format");
         private static readonly global::System.Text.Json.JsonEncodedText PropName_items = global::System.Text.Json.JsonEncodedText.Encode("items");
         private static readonly global::System.Text.Json.JsonEncodedText PropName_readOnly = global::System.Text.Json.JsonEncodedText.Encode("readOnly");
-        private static readonly global::System.Text.Json.JsonEncodedText EncodedPropName__24726566 = global::System.Text.Json.JsonEncodedText.Encode("$ref");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_ref = global::System.Text.Json.JsonEncodedText.Encode("$ref");
         private static readonly global::System.Text.Json.JsonEncodedText PropName_type = global::System.Text.Json.JsonEncodedText.Encode("type");
 
         private void OpenApiPropertySerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::TouchSocket.WebApi.Swagger.OpenApiProperty value)
@@ -1397,7 +1397,7 @@ namespace TouchSocket.WebApi.Swagger
             string @ref = value.Ref;
             if (@ref != null)
             {
-                writer.WriteString(EncodedPropName__24726566, @ref);
+                writer.WriteString(PropName_ref, @ref);
             }
 
             global::TouchSocket.WebApi.Swagger.OpenApiDataTypes? type = value.Type;
@@ -1939,7 +1939,7 @@ namespace TouchSocket.WebApi.Swagger
             string @ref = value.Ref;
             if (@ref != null)
             {
-                writer.WriteString(EncodedPropName__24726566, @ref);
+                writer.WriteString(PropName_ref, @ref);
             }
 
             global::TouchSocket.WebApi.Swagger.OpenApiDataTypes? type = value.Type;
